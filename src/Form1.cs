@@ -39,7 +39,7 @@ namespace Work_schedule
         }
 
 
-        void SetReg(string KeyName, string assignStr, int Length)
+        internal void SetReg(string KeyName, string assignStr, int Length)
         {
             PAC_Reg.RegSetString(KeyName, assignStr, (UInt32)(Length << 2));
         }
@@ -103,7 +103,7 @@ namespace Work_schedule
                 lastWeek = lastWeek.TrimEnd();
                 lastTime = lastTime.TrimEnd();
                 time = time.TrimEnd();
-                everyWeek = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString() + "week", 128).Replace("\0", "");
+                everyWeek = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString() + "week", 128).Replace("\0", "").TrimEnd();
 
 
 
