@@ -33,9 +33,7 @@ namespace Work_schedule
 
         UInt32 GetReg(string KeyName)
         {
-            UInt32 s = 0;
-            s = PAC_Reg.RegGetDWORD(KeyName);
-            return s;
+            return PAC_Reg.RegGetDWORD(KeyName);
         }
 
 
@@ -52,12 +50,7 @@ namespace Work_schedule
 
         Boolean FindReg(string KeyName)
         {
-            Boolean s;
-
-            s = PAC_Reg.RegKeyExist(KeyName);
-
-            return s;
-
+            return PAC_Reg.RegKeyExist(KeyName);
         }
 
         private void timer1_Tick(object sender, EventArgs e)
@@ -151,7 +144,7 @@ namespace Work_schedule
                     // Rows are added once per slot in slot order, so row a-1 is slot a. Setting
                     // Checked raises ItemCheck, which deletes the _Enable value for this named
                     // slot.
-                    listView1.Items[(a-1)].Checked = true;
+                    listView1.Items[a - 1].Checked = true;
                 }
                 Thread.Sleep(10);            
             }
@@ -168,7 +161,7 @@ namespace Work_schedule
             // Uses the last selected index; with nothing selected, row 0 is opened.
             foreach (int i in indexes)
             {
-                listIndex=listView1.Items[i].Index;
+                listIndex = i;
             }
             // SubItems[0] is the checkbox column, so [1] is the "NO.x" label and [2] the name.
             program = listView1.Items[listIndex].SubItems[1].Text;
@@ -218,7 +211,6 @@ namespace Work_schedule
 
         private void timer2_Tick(object sender, EventArgs e)
         {
-            Form2 newForm = (Form2)this.Tag;
             TimeCtrl = Form2.TimeCtrl;
             if (TimeCtrl == 1)
             {
