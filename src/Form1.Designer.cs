@@ -70,7 +70,7 @@ namespace Work_schedule
             this.listView1.Size = new System.Drawing.Size(592, 270);
             this.listView1.TabIndex = 87;
             this.listView1.View = System.Windows.Forms.View.Details;
-            this.listView1.ItemActivate += new System.EventHandler(this.listRule_ItemActivate);
+            this.listView1.ItemActivate += new System.EventHandler(this.listView1_ItemActivate);
             this.listView1.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.listView1_ItemCheck);
             // 
             // columnHeader1

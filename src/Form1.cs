@@ -17,7 +17,7 @@ namespace Work_schedule
         private int TimeCtrl=0;
         private int checkNumber = 0;
 
-        public static int page=0; //page==1 => Week, page==0 => Time/day of mouth
+        public static int page=0; //page==1 => Week, page==0 => Time/day of month
         public Form1()
         {
             InitializeComponent();
@@ -63,13 +63,13 @@ namespace Work_schedule
             string runName;
             string runDesc;
             string runPath;
-            string lastRun;
+            string nextRun;
             string lastTime;
             string lastWeek;
             string everyWeek;
-            string time;
+            string lastRun;
 
-            string queryKey;
+            string scheduleType;
 
             string execute = "";
 
@@ -79,23 +79,23 @@ namespace Work_schedule
                 ListViewItem programName = new ListViewItem();
                 //Program information from registry
                 execute = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString() + "_Enable", 128).Replace("\0", "");
-                queryKey = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString(), 128).Replace("\0", "");
+                scheduleType = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString(), 128).Replace("\0", "");
                 runName = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString() + "_name", 128).Replace("\0", "");
                 runDesc = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString() + "_description", 128).Replace("\0", "");
                 runPath = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString() + "_path", 128).Replace("\0", "");
-                lastRun = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString() + "_TD", 128).Replace("\0", "");
+                nextRun = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString() + "_TD", 128).Replace("\0", "");
                 lastWeek = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString() + "_TW", 128).Replace("\0", "");
                 lastTime = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString() + "_TW1", 128).Replace("\0", "");
-                time = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString() + "_LT", 128).Replace("\0", "");
+                lastRun = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString() + "_LT", 128).Replace("\0", "");
                 execute = execute.TrimEnd();
-                queryKey = queryKey.TrimEnd();
+                scheduleType = scheduleType.TrimEnd();
                 runName = runName.TrimEnd();
                 runDesc = runDesc.TrimEnd();
                 runPath = runPath.TrimEnd();
-                lastRun = lastRun.TrimEnd();
+                nextRun = nextRun.TrimEnd();
                 lastWeek = lastWeek.TrimEnd();
                 lastTime = lastTime.TrimEnd();
-                time = time.TrimEnd();
+                lastRun = lastRun.TrimEnd();
                 everyWeek = GetReg("HKEY_LOCAL_MACHINE\\Work_Schedule\\Program" + a.ToString() + "week", 128).Replace("\0", "").TrimEnd();
 
 
@@ -113,15 +113,15 @@ namespace Work_schedule
 
                     listView1.Items.Add(programName);
                 }
-                else if (queryKey == "day")
+                else if (scheduleType == "day")
                 {
                     programName.SubItems.Add("NO." + a.ToString());
                     programName.SubItems.Add(runName);
                     programName.SubItems.Add(runDesc);
                     programName.SubItems.Add(runPath);
                     // Subitem 5 holds the _LT value and subitem 6 holds the _TD value.
-                    programName.SubItems.Add(time);
                     programName.SubItems.Add(lastRun);
+                    programName.SubItems.Add(nextRun);
                     programName.SubItems.Add("N/A");
                     listView1.Items.Add(programName);
                 }
@@ -132,7 +132,7 @@ namespace Work_schedule
                     programName.SubItems.Add(runName);
                     programName.SubItems.Add(runDesc);
                     programName.SubItems.Add(runPath);
-                    programName.SubItems.Add(time);
+                    programName.SubItems.Add(lastRun);
                     programName.SubItems.Add("N/A");
                     programName.SubItems.Add(everyWeek);
                     listView1.Items.Add(programName);
@@ -153,7 +153,7 @@ namespace Work_schedule
 
         }
 
-        private void listRule_ItemActivate(object sender, EventArgs e)
+        private void listView1_ItemActivate(object sender, EventArgs e)
         {
             ListView.SelectedIndexCollection indexes = listView1.SelectedIndices;
             int listIndex = 0;
@@ -228,7 +228,7 @@ namespace Work_schedule
         {
 
             int index = e.Index;
-            string queryKey= "";
+            string runName= "";
 
             if (e.CurrentValue == CheckState.Checked)
             {
@@ -239,8 +239,8 @@ namespace Work_schedule
                 return;
             }
 
-            queryKey = listView1.Items[index].SubItems[2].Text;
-            if (queryKey == "N/A")
+            runName = listView1.Items[index].SubItems[2].Text;
+            if (runName == "N/A")
             {
                 checkNumber = index;
                 timer3.Enabled = true;

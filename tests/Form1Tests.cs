@@ -61,7 +61,7 @@ public class Form1Tests : IDisposable
         };
         timer.Start();
         List.Items[slot - 1].Selected = true;
-        typeof(Form1).GetMethod("listRule_ItemActivate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { List, EventArgs.Empty });
+        typeof(Form1).GetMethod("listView1_ItemActivate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { List, EventArgs.Empty });
         Pump();
     }
 
